@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class lifecount : MonoBehaviour
+{
+    int trap = 3;
+    [SerializeField] private Text tarptext;
+
+    private void OnTriggerEnter2D(Collider2D collision)
+    {
+        // The label shows the current count on any trigger, then drops by one for traps.
+        tarptext.text = " Life count =  " + trap;
+
+        if(collision.gameObject.CompareTag("traps"))
+        { trap--;
+            tarptext.text = " Life count =  " + trap;
+        }
+    }
+}
