@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// in the build.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>
