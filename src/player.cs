@@ -33,8 +33,8 @@ public class player : MonoBehaviour
         dirx =Input.GetAxisRaw("Horizontal");
          // The vertical velocity is kept so gravity and jumps are not overwritten each frame.
          rb.velocity= new Vector2(dirx * movespeed, rb.velocity.y);
-        // Space jumps with no ground check, so repeated presses jump again in midair.
-        if (Input.GetKeyDown("space"))
+        // Space jumps only while IsGrounded() finds ground below, so there is no jump in midair.
+        if (Input.GetKeyDown("space") && IsGrounded())
         {
             jum.Play();
             rb.velocity = new Vector2(rb.velocity.x, jumpforce);

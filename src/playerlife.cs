@@ -44,6 +44,6 @@ public class playerlife : MonoBehaviour
 
 void Restartlevel()
     {
-        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex + 1);
+        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex);
     } 
 }
