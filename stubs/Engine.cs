@@ -119,10 +119,10 @@ namespace UnityEngine
             var from = body.transform.position;
             var to = new Vector3(from.x + v.x * frameTime, from.y + v.y * frameTime, from.z);
             var box = body.GetComponent<BoxCollider2D>();
+            float half = box.size.y / 2f;
             foreach (var solid in Object.FindObjectsOfType<BoxCollider2D>())
             {
                 var top = solid.bounds.max.y;
-                float half = box.size.y / 2f;
                 if (solid != box && !solid.isTrigger && v.y < 0f
                     && Math.Abs(to.x - solid.bounds.center.x) < (box.size.x + solid.size.x) / 2f
                     && from.y - half >= top - 0.001f && to.y - half < top)
