@@ -37,7 +37,7 @@ namespace UnityEngine
 
         internal void Play()
         {
-            if (framesLeft == 0 && clipTrigger != null && triggers.Remove(clipTrigger))
+            if (framesLeft == 0 && triggers.Remove(clipTrigger))
             {
                 framesLeft = clipFrames;
             }
