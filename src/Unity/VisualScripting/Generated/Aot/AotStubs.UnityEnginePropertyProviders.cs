@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // side.
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = obj1 == obj2;
+            var result = obj1 == obj2;
             // IL2CPP generates code only for the closed generic instantiations it can find at
             // build time. Constructing StaticFunctionInvoker with exactly these type arguments
             // makes the two-argument, bool-returning form exist in the player. Without it, a graph
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag7 = obj1 != obj2;
+            var result = obj1 != obj2;
             // The generic arguments are the same as in the equality stub. The instantiation is
             // still created again here so this stub keeps it alive on its own.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // With the null default, the operator yields false.
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             // This instantiation has one argument and a bool result, which is the shape of the
             // implicit bool operator. It differs from the comparison stubs, so it needs its own
             // constructor call.
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag8 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag9 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -147,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag11 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag12 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag11 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag12 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag11 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag12 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag35 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag40 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag41 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag14 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag15 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag17 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag18 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag20 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag21 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -441,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag23 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag24 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -485,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag26 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag27 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag29 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag30 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag32 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag33 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag35 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag36 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -661,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -676,7 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag38 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag39 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -705,7 +705,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -720,7 +720,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag41 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -735,7 +735,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag42 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -749,7 +749,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag6 = (System.Boolean)obj1;
+            var result = (System.Boolean)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -766,7 +766,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
             // IL2CPP can't handle calling a method from another assembly if there are no usages, so we generate here an artificial usage to make sure the method is available.
-            var flag44 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
