@@ -47,10 +47,10 @@ public class player : MonoBehaviour
                 state = Movementstate.falling;
             }
         }
-        updateanimationupdate();
+        UpdateAnimationState();
 
     }
-    private void updateanimationupdate()
+    private void UpdateAnimationState()
     {
         // This local hides the field, so the field's state never reaches the animator.
         Movementstate state;
