@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class boxopen : MonoBehaviour
 {
-    private int box = 0;
+    private int boxes = 0;
     [SerializeField] private Text boxTesxt;
     [SerializeField] private AudioSource boxcollect;
  private void OnTriggerEnter2D(Collider2D collision)
@@ -13,8 +13,8 @@ public class boxopen : MonoBehaviour
         {
             boxcollect.Play();
             Destroy(collision.gameObject);
-            box++;
-           boxTesxt.text = " tressure collects=  " + box;
+            boxes++;
+           boxTesxt.text = " tressure collects=  " + boxes;
         
         }
     }
